@@ -1,0 +1,28 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+/// <summary>
+/// Same banner setup as the first class, but with its own ad unit id.
+/// </summary>
+public class TopBannerAdThree : MonoBehaviour {
+	// Use this for initialization
+
+	void Start () {
+		showBannerAd();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+	private void showBannerAd(){
+		string adUnitId = "YOUR_TOP_BANNER_AD_UNIT_ID_3";
+		AdRequest request = new AdRequest.Builder ().Build ();
+
+		// The size adapts to screen width, and the banner is anchored to the top.
+		BannerView bannerView = new BannerView (adUnitId,AdSize.SmartBanner,AdPosition.Top);
+
+		bannerView.LoadAd (request);
+	}
+}

@@ -1,0 +1,283 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+/// <summary>
+/// Level-select screen. The PlayerPrefs key "next" holds the page being shown, and "level" holds
+/// the level to open in the "4-words" scene.
+/// </summary>
+public class four_level_decide : MonoBehaviour {
+
+	private static int on_level_4;
+	public GameObject first, second, third, forth, fifth, sixth, seven, eight, nine, ten, eleven, twelve, thirteen, forteen,
+	                  fifteen, sixteen, seventeen, eighteen, nintenn, twenty ;
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+	/// <summary>
+	/// Only page 0 has a level here. On any other page "level" keeps whatever value was stored
+	/// before, and the scene still loads.
+	/// </summary>
+	public void ChooseLevel0()
+	{
+		// GetInt returns 0 when "next" was never saved, so a fresh install starts on page 0.
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",0);
+		Application.LoadLevel("4-words");
+	}
+
+	/// <summary>
+	/// Each button maps page 0 to its own number and page 1 to that number plus 20. For example,
+	/// button 1 gives 1 on page 0 and 21 on page 1.
+	/// </summary>
+	public void ChooseLevel1()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",1);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",21);
+		// On pages above 1 no level is written, so the scene opens with the previously chosen
+		// "level".
+		Application.LoadLevel("4-words");
+	}
+	
+	public void ChooseLevel2()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",2);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",22);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel3()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",3);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",23);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel4()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",4);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",24);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel5()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",5);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",25);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel6()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",6);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",26);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel7()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",7);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",27);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel8()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",8);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",28);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel9()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",9);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",29);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel10()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",10);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",30);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel11()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",11);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",31);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel12()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",12);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",32);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel13()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",13);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",33);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel14()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",14);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",34);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel15()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",15);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",35);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel16()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",16);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",36);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel17()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",17);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",37);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel18()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",18);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",38);
+		Application.LoadLevel("4-words");
+	}
+
+	public void ChooseLevel19()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",19);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",39);
+		Application.LoadLevel("4-words");
+	}
+
+	/// <summary>
+	/// The last button on page 1 gives 40, so the two pages together cover levels 0 to 40.
+	/// </summary>
+	public void ChooseLevel20()
+	{
+		int level = PlayerPrefs.GetInt("next");
+		if(level==0)
+			PlayerPrefs.SetInt("level",20);
+		else if(level==1)
+			PlayerPrefs.SetInt("level",40);
+		Application.LoadLevel("4-words");
+	}
+
+	/// <summary>
+	/// Advances the page. There is no upper bound, so pages past 1 can be reached, and on those
+	/// pages the buttons set no level.
+	/// </summary>
+	public void next_b()
+	{
+		int check = PlayerPrefs.GetInt("next");
+		check++;
+		PlayerPrefs.SetInt("next", check);
+	}
+	
+	/// <summary>
+	/// Steps back one page, stopping at 0 so the stored page never goes negative.
+	/// </summary>
+	public void prev_b()
+	{
+		int check = PlayerPrefs.GetInt("next");
+		if(check>0)
+		{
+			check--;
+			PlayerPrefs.SetInt("next", check);
+		}
+	}
+
+	/// <summary>
+	/// Relabels only the first button, and only on page 0. Other pages leave its text as it was.
+	/// </summary>
+	public void increased()
+	{
+		int check = PlayerPrefs.GetInt("next");
+		if(check==0)
+		{
+			// Concatenating with "" turns the int into the string "1".
+			first.GetComponentInChildren<Text>().text = "" + 1;
+		}
+	}
+}
