@@ -384,222 +384,222 @@ public partial class new_word : MonoBehaviour
 
             else if (level==13)
             {
-                Stage_13();
+                HighlightWhenFourthFirstSecondThirdFifth();
             }
 
             else if (level==14)
             {
-                Stage_14();
+                HighlightWhenFourthThirdSecondFirstFifth();
             }
 
             else if (level==15)
             {
-                Stage_15();
+                HighlightWhenFirstThirdFourthSecondFifth();
             }
 
             else if (level==16)
             {
-                Stage_16();
+                HighlightWhenFifthFourthSecondThirdFirst();
             }
 
             else if (level==17)
             {
-                Stage_17();
+                HighlightWhenFourthFifthSecondThirdFirst();
             }
 
             else if (level==18)
             {
-                Stage_18();
+                HighlightWhenFifthFourthThirdSecondFirst();
             }
 
             else if (level==19)
             {
-                Stage_19();
+                HighlightWhenFifthFourthFirstSecondThird();
             }
 
             else if (level==20)
             {
-                Stage_20();
+                HighlightWhenFifthThirdFourthSecondFirst();
             }
 
             else if (level==21)
             {
-                Stage_21();
+                HighlightWhenFourthThirdFifthFirstSecond();
             }
 
             else if (level==22)
             {
-                Stage_22();
+                HighlightWhenFourthFifthThirdSecondFirst();
             }
 
             else if (level==23)
             {
-                Stage_23();
+                HighlightWhenFifthThirdSecondFourthFirst();
             }
 
             else if (level==24)
             {
-                Stage_24();
+                HighlightWhenFourthLowAndThirdMiddle();
             }
 
             else if (level==25)
             {
-                Stage_25();
+                HighlightWhenFifthFourthThirdFirstSecond();
             }
 
             else if (level==26)
             {
-                Stage_26();
+                HighlightWhenThirdSecondFirstFifthFourth();
             }
 
             else if (level==27)
             {
-                Stage_27();
+                HighlightWhenThirdSecondFirstFifthFourthCopy();
             }
 
             else if (level==28)
             {
-                Stage_28();
+                HighlightWhenFourthThirdSecondFifthFirst();
             }
 
             else if (level==29)
             {
-                Stage_29();
+                HighlightWhenFourthThirdSecondFifthFirstCopy();
             }
 
             else if (level==30)
             {
-                Stage_30();
+                HighlightWhenFirstSecondThirdFourthFifth();
             }
 
             else if (level==31)
             {
-                Stage_31();
+                HighlightWhenThirdTopAndFirstOrFourthLeads();
             }
 
             else if (level==32)
             {
-                Stage_32();
+                HighlightWhenFourthThirdFifthSecondFirst();
             }
 
             else if (level==33)
             {
-                Stage_33();
+                HighlightWhenThirdSecondFifthFourthFirst();
             }
 
             else if (level==34)
             {
-                Stage_34();
+                HighlightWhenFourthTopSecondAboveFirst();
             }
 
             else if (level==35)
             {
-                Stage_35();
+                HighlightWhenThirdAboveFourthAndSecondFifthAboveFirst();
             }
 
             else if (level==36)
             {
-                Stage_36();
+                HighlightWhenFirstFourthThirdSecondFifth();
             }
 
             else if (level==37)
             {
-                Stage_37();
+                CheckTileOrder37();
             }
 
             else if (level==38)
             {
-                Stage_38();
+                CheckTileOrder38();
             }
 
             else if (level==39)
             {
-                Stage_39();
+                CheckTileOrder39();
             }
 
             else if (level==40)
             {
-                Stage_40();
+                CheckTileOrder40();
             }
 
             else if (level==41)
             {
-                Stage_41();
+                CheckTileOrder41();
             }
 
             else if (level==42)
             {
-                Stage_42();
+                CheckTileOrder42();
             }
 
             else if (level==43)
             {
-                Stage_43();
+                CheckTileOrder43();
             }
 
             else if (level==44)
             {
-                Stage_44();
+                CheckTileOrder44();
             }
 
             else if (level==45)
             {
-                Stage_45();
+                CheckTileOrder45();
             }
 
             else if (level==46)
             {
-                Stage_46();
+                CheckTileOrder46();
             }
 
             else if (level==47)
             {
-                Stage_47();
+                CheckTileOrder47();
             }
 
             else if (level==48)
             {
-                Stage_48();
+                CheckTileOrder48();
             }
 
             else if (level==49)
             {
-                Stage_49();
+                CheckTileOrder49();
             }
 
             else if (level==50)
             {
-                Stage_50();
+                CheckTileOrder50();
             }
 
             else if (level==51)
             {
-                Stage_51();
+                CheckTileOrder51();
             }
 
             else if (level==52)
             {
-                Stage_52();
+                CheckTileOrder52();
             }
 
             else if (level==53)
             {
-                Stage_53();
+                CheckTileOrder53();
             }
 
             else if (level==54)
             {
-                Stage_54();
+                CheckTileOrder54();
             }
 
             else if (level==55)
             {
-                Stage_55();
+                CheckTileOrder55();
             }
 
             else if (level==56)
             {
-                Stage_56();
+                CheckTileOrder56();
             }
         }
         

@@ -7,20 +7,8 @@ using UnityEngine.SceneManagement;
 /// the five tiles, read from their world-space x positions. Only x is compared, so vertical
 /// placement never matters.
 /// </summary>
-public class new_word : MonoBehaviour
+public partial class new_word : MonoBehaviour
 {
-    public GameObject g_first;
-    public GameObject g_second;
-    public GameObject g_third;
-    public GameObject g_forth;
-    public GameObject g_fifth;
-
-    /// <summary>
-    /// Shown when the order is correct. Nothing in this class hides it again or resets the tile
-    /// colours.
-    /// </summary>
-    public GameObject panel;
-
     /// <summary>
     /// Needs this left-to-right order: first, forth, third, second, fifth. For example, x values
     /// -2, -1, 0, 1, 2 for those tiles pass. Every comparison is strict, so two tiles at the same x
