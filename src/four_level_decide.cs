@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 
 /// <summary>
-/// Level-select screen. The PlayerPrefs key "next" holds the page being shown, and "level" holds
-/// the level to open in the "4-words" scene.
+/// Level-select screen. The PlayerPrefs key "next" holds the page being shown, and "level_four"
+/// holds the level to open in the "4-words" scene, which reads its level from that key.
 /// </summary>
 public class four_level_decide : MonoBehaviour {
 
@@ -23,15 +23,15 @@ public class four_level_decide : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Only page 0 has a level here. On any other page "level" keeps whatever value was stored
-	/// before, and the scene still loads.
+	/// Only page 0 has a level here. On any other page "level_four" keeps whatever value was
+	/// stored before, and the scene still loads.
 	/// </summary>
 	public void ChooseLevel0()
 	{
 		// GetInt returns 0 when "next" was never saved, so a fresh install starts on page 0.
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",0);
+			PlayerPrefs.SetInt("level_four",0);
 		Application.LoadLevel("4-words");
 	}
 
@@ -43,11 +43,11 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",1);
+			PlayerPrefs.SetInt("level_four",1);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",21);
+			PlayerPrefs.SetInt("level_four",21);
 		// On pages above 1 no level is written, so the scene opens with the previously chosen
-		// "level".
+		// "level_four".
 		Application.LoadLevel("4-words");
 	}
 	
@@ -55,9 +55,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",2);
+			PlayerPrefs.SetInt("level_four",2);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",22);
+			PlayerPrefs.SetInt("level_four",22);
 		Application.LoadLevel("4-words");
 	}
 
@@ -65,9 +65,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",3);
+			PlayerPrefs.SetInt("level_four",3);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",23);
+			PlayerPrefs.SetInt("level_four",23);
 		Application.LoadLevel("4-words");
 	}
 
@@ -75,9 +75,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",4);
+			PlayerPrefs.SetInt("level_four",4);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",24);
+			PlayerPrefs.SetInt("level_four",24);
 		Application.LoadLevel("4-words");
 	}
 
@@ -85,9 +85,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",5);
+			PlayerPrefs.SetInt("level_four",5);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",25);
+			PlayerPrefs.SetInt("level_four",25);
 		Application.LoadLevel("4-words");
 	}
 
@@ -95,9 +95,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",6);
+			PlayerPrefs.SetInt("level_four",6);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",26);
+			PlayerPrefs.SetInt("level_four",26);
 		Application.LoadLevel("4-words");
 	}
 
@@ -105,9 +105,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",7);
+			PlayerPrefs.SetInt("level_four",7);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",27);
+			PlayerPrefs.SetInt("level_four",27);
 		Application.LoadLevel("4-words");
 	}
 
@@ -115,9 +115,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",8);
+			PlayerPrefs.SetInt("level_four",8);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",28);
+			PlayerPrefs.SetInt("level_four",28);
 		Application.LoadLevel("4-words");
 	}
 
@@ -125,9 +125,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",9);
+			PlayerPrefs.SetInt("level_four",9);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",29);
+			PlayerPrefs.SetInt("level_four",29);
 		Application.LoadLevel("4-words");
 	}
 
@@ -135,9 +135,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",10);
+			PlayerPrefs.SetInt("level_four",10);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",30);
+			PlayerPrefs.SetInt("level_four",30);
 		Application.LoadLevel("4-words");
 	}
 
@@ -145,9 +145,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",11);
+			PlayerPrefs.SetInt("level_four",11);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",31);
+			PlayerPrefs.SetInt("level_four",31);
 		Application.LoadLevel("4-words");
 	}
 
@@ -155,9 +155,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",12);
+			PlayerPrefs.SetInt("level_four",12);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",32);
+			PlayerPrefs.SetInt("level_four",32);
 		Application.LoadLevel("4-words");
 	}
 
@@ -165,9 +165,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",13);
+			PlayerPrefs.SetInt("level_four",13);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",33);
+			PlayerPrefs.SetInt("level_four",33);
 		Application.LoadLevel("4-words");
 	}
 
@@ -175,9 +175,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",14);
+			PlayerPrefs.SetInt("level_four",14);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",34);
+			PlayerPrefs.SetInt("level_four",34);
 		Application.LoadLevel("4-words");
 	}
 
@@ -185,9 +185,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",15);
+			PlayerPrefs.SetInt("level_four",15);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",35);
+			PlayerPrefs.SetInt("level_four",35);
 		Application.LoadLevel("4-words");
 	}
 
@@ -195,9 +195,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",16);
+			PlayerPrefs.SetInt("level_four",16);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",36);
+			PlayerPrefs.SetInt("level_four",36);
 		Application.LoadLevel("4-words");
 	}
 
@@ -205,9 +205,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",17);
+			PlayerPrefs.SetInt("level_four",17);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",37);
+			PlayerPrefs.SetInt("level_four",37);
 		Application.LoadLevel("4-words");
 	}
 
@@ -215,9 +215,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",18);
+			PlayerPrefs.SetInt("level_four",18);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",38);
+			PlayerPrefs.SetInt("level_four",38);
 		Application.LoadLevel("4-words");
 	}
 
@@ -225,9 +225,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",19);
+			PlayerPrefs.SetInt("level_four",19);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",39);
+			PlayerPrefs.SetInt("level_four",39);
 		Application.LoadLevel("4-words");
 	}
 
@@ -238,9 +238,9 @@ public class four_level_decide : MonoBehaviour {
 	{
 		int level = PlayerPrefs.GetInt("next");
 		if(level==0)
-			PlayerPrefs.SetInt("level",20);
+			PlayerPrefs.SetInt("level_four",20);
 		else if(level==1)
-			PlayerPrefs.SetInt("level",40);
+			PlayerPrefs.SetInt("level_four",40);
 		Application.LoadLevel("4-words");
 	}
 
