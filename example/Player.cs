@@ -23,8 +23,8 @@ public static class Player
 	};
 
 	public static string scene;
-	public static GameObject root;
-	public static MonoBehaviour[] scripts;
+	static GameObject root;
+	static MonoBehaviour[] scripts;
 	public static List<GameObject> objects;
 	static HashSet<GameObject> hidden;
 

@@ -168,6 +168,7 @@ public class GameTests
 		Assert.Equal("QZIU", string.Concat(tiles.Take(4).Select(Text)));
 		Assert.Equal(21, PlayerPrefs.GetInt("level_four"));
 
+		// Page 2 stores nothing, so the level picked before stays.
 		Player.Load("four_level_decide");
 		Press("next_b", "ChooseLevel1");
 		Assert.Equal(21, PlayerPrefs.GetInt("level_four"));
