@@ -30,11 +30,13 @@ public static class Player
 
 	public static bool waiting => scripts.Any(s => s.waiting);
 
-	// Loads the scene: one object for its scripts, one for each of their GameObject and Button
-	// fields, then Start on each script and the first frame's Update.
+	// Loads the scene, after OnDestroy on the scene it replaces: one object for its scripts, one
+	// for each of their GameObject and Button fields, then Start on each script and the first
+	// frame's Update.
 	public static void Load(string name)
 	{
 		Application.sceneToLoad = null;
+		root?.SendMessage("OnDestroy");
 		scene = name;
 		root = new GameObject(name);
 		objects = new List<GameObject>();

@@ -79,7 +79,6 @@ public class LetterSwapPuzzle : MonoBehaviour {
 	{
 		Debug.Log ("First touch");
 		int check = PlayerPrefs.GetInt ("first_time_six");
-		check = 0;
 		if (check == 0) {
 			PlayerPrefs.SetInt ("first_time_six", 2);
 			hints1.SetActive (false);
@@ -1261,7 +1260,7 @@ public class LetterSwapPuzzle : MonoBehaviour {
 				first_is_pressed = true;
 			} else if (id == 2) {
 				position = g_second.transform.position;
-				g_second.GetComponent<Image> ().color = Color.grey;
+				g_second.GetComponent<Image> ().color = Color.green;
 				second_is_pressed = true;
 			} else if (id == 3) {
 				position = g_third.transform.position;

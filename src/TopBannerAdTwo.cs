@@ -5,6 +5,7 @@ using GoogleMobileAds.Api;
 /// Same banner setup as the first class, but with its own ad unit id.
 /// </summary>
 public class TopBannerAdTwo : MonoBehaviour {
+	BannerView bannerView;
 	// Use this for initialization
 
 	void Start () {
@@ -16,12 +17,17 @@ public class TopBannerAdTwo : MonoBehaviour {
 	
 	}
 
+	// The banner is shown outside the scene, so it is freed when this object goes.
+	void OnDestroy () {
+		bannerView.Destroy ();
+	}
+
 	private void showBannerAd(){
 		string adUnitId = "YOUR_TOP_BANNER_AD_UNIT_ID_2";
 		AdRequest request = new AdRequest.Builder ().Build ();
 
 		// The size adapts to screen width, and the banner is anchored to the top.
-		BannerView bannerView = new BannerView (adUnitId,AdSize.SmartBanner,AdPosition.Top);
+		bannerView = new BannerView (adUnitId,AdSize.SmartBanner,AdPosition.Top);
 
 		bannerView.LoadAd (request);
 	}

@@ -46,8 +46,6 @@ public class four_level_decide : MonoBehaviour {
 			PlayerPrefs.SetInt("level_four",1);
 		else if(level==1)
 			PlayerPrefs.SetInt("level_four",21);
-		// On pages above 1 no level is written, so the scene opens with the previously chosen
-		// "level_four".
 		Application.LoadLevel("4-words");
 	}
 	
@@ -245,14 +243,16 @@ public class four_level_decide : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Advances the page. There is no upper bound, so pages past 1 can be reached, and on those
-	/// pages the buttons set no level.
+	/// Advances the page, stopping at 1, the last page that the buttons set a level for.
 	/// </summary>
 	public void next_b()
 	{
 		int check = PlayerPrefs.GetInt("next");
-		check++;
-		PlayerPrefs.SetInt("next", check);
+		if(check<1)
+		{
+			check++;
+			PlayerPrefs.SetInt("next", check);
+		}
 	}
 	
 	/// <summary>

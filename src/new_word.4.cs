@@ -25,7 +25,7 @@ public partial class new_word : MonoBehaviour
             else if (id==2)
             {
                 target = g_second.transform.position;
-                g_second.GetComponent<Image>().color = Color.gray;
+                g_second.GetComponent<Image>().color = Color.green;
                 second_is_pressed=true;
             }
 

@@ -42,11 +42,9 @@ public partial class new_word : MonoBehaviour
 	{
 		Debug.Log ("First touch");
 		int f=PlayerPrefs.GetInt("first_time_new_word");
-		// The stored flag is overwritten before the test, so this branch runs on every Start and
-		// the reset below happens each time the screen opens.
-		f=0;
+		// A missing key reads as 0, so the reset below runs only on the first visit.
 		if(f==0){
-			// Sets the flag to 2; the value is written but the branch above does not depend on it.
+			// Sets the flag to 2, so later visits skip this branch.
 			PlayerPrefs.SetInt("first_time_new_word",2);
 			hints1.SetActive(false);
 			hints2.SetActive(false);

@@ -168,10 +168,11 @@ public class GameTests
 		Assert.Equal("QZIU", string.Concat(tiles.Take(4).Select(Text)));
 		Assert.Equal(21, PlayerPrefs.GetInt("level_four"));
 
-		// Page 2 stores nothing, so the level picked before stays.
+		// The page stops at 1, the last with levels, so its buttons still pick them.
 		Player.Load("four_level_decide");
-		Press("next_b", "ChooseLevel1");
-		Assert.Equal(21, PlayerPrefs.GetInt("level_four"));
+		Press("next_b", "ChooseLevel2");
+		Assert.Equal(1, PlayerPrefs.GetInt("next"));
+		Assert.Equal(22, PlayerPrefs.GetInt("level_four"));
 	}
 
 	[Fact]
@@ -218,6 +219,11 @@ public class GameTests
 		Press("hints_function");
 		Assert.Equal(5 - letters.Length, PlayerPrefs.GetInt("hints_left"));
 		Assert.Equal("hints: " + (5 - letters.Length), Text("g_hint"));
+
+		// Reopening the puzzle keeps the letters bought, so none is sold again.
+		Player.Load(scene);
+		Press("hints_function");
+		Assert.Equal(5 - letters.Length, PlayerPrefs.GetInt("hints_left"));
 	}
 
 	[Theory]

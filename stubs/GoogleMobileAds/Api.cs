@@ -32,6 +32,8 @@ namespace GoogleMobileAds.Api
 		}
 
 		public void LoadAd(AdRequest request) { client.LoadAd(request); }
+
+		public void Destroy() { client.DestroyBannerView(); }
 	}
 
 	public class AdFailedToLoadEventArgs : EventArgs { }

@@ -1,5 +1,5 @@
 // Stand-in for the ad service behind a banner: it keeps what the banner was made with, and a load
-// prints one line naming it and reports the ad as loaded.
+// prints one line naming it and reports the ad as loaded; a destroy prints one line too.
 using System;
 using GoogleMobileAds.Api;
 
@@ -39,6 +39,6 @@ namespace GoogleMobileAds.Common
 
 		public void ShowBannerView() { }
 		public void HideBannerView() { }
-		public void DestroyBannerView() { }
+		public void DestroyBannerView() { Console.WriteLine("banner " + adUnitId + " destroyed"); }
 	}
 }

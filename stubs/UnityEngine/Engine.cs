@@ -99,8 +99,6 @@ namespace UnityEngine
 	{
 		public static Color yellow => new Color("yellow");
 		public static Color green => new Color("green");
-		public static Color gray => new Color("gray");
-		public static Color grey => gray;
 		public static Color blue => new Color("blue");
 	}
 
