@@ -50,7 +50,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// changes, so tiles already blue stay blue and a shown panel stays shown. Here the accepted
 	/// left-to-right order is first, third, second, forth.
 	/// </summary>
-	public void CheckFirstThirdSecondForth () {
+	public void CheckLevel0 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -73,7 +73,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// Accepts only first, forth, third, second from left to right. The comparisons form one chain:
 	/// forth above first, third above forth, second above third.
 	/// </summary>
-	public void CheckFirstForthThirdSecond () {
+	public void CheckLevel1 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -93,7 +93,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, first, third, forth from left to right.
 	/// </summary>
-	public void CheckSecondFirstThirdForth () {
+	public void CheckLevel2 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -114,7 +114,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, first, forth, third from left to right.
 	/// </summary>
-	public void CheckSecondFirstForthThird2 () {
+	public void CheckLevel3 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -133,9 +133,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same condition as CheckFirstThirdSecondForth: first, third, second, forth.
+	/// Same condition as CheckLevel0: first, third, second, forth.
 	/// </summary>
-	public void CheckFirstThirdSecondForthRepeat () {
+	public void CheckLevel4 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -158,7 +158,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// other, so either order between them passes. For example, x values first=0, second=2,
 	/// forth=1, third=3 pass, and so do second=1, forth=2.
 	/// </summary>
-	public void CheckThirdHighestFirstLowest () {
+	public void CheckLevel5 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -177,10 +177,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same condition as CheckThirdHighestFirstLowest. Second and forth may be in either order in
-	/// the middle.
+	/// Same condition as CheckLevel5. Second and forth may be in either order in the middle.
 	/// </summary>
-	public void CheckThirdHighestFirstLowestRepeat () {
+	public void CheckLevel6 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -202,7 +201,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// Requires third leftmost and first rightmost. Second and forth may be in either order between
 	/// them.
 	/// </summary>
-	public void CheckFirstHighestThirdLowest () {
+	public void CheckLevel7 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -223,7 +222,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		/// <summary>
 		/// Accepts only third, first, forth, second from left to right.
 		/// </summary>
-		public void CheckThirdLowestFirstSecondForth () {
+		public void CheckLevel8 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -244,7 +243,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, third, first, forth from left to right.
 	/// </summary>
-	public void CheckSecondLowestThirdFirstForth () {
+	public void CheckLevel9 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -265,7 +264,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only first, second, forth, third from left to right.
 	/// </summary>
-	public void CheckFirstSecondForthThird () {
+	public void CheckLevel10 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -284,9 +283,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same condition as CheckFirstThirdSecondForth: first, third, second, forth.
+	/// Same condition as CheckLevel0: first, third, second, forth.
 	/// </summary>
-	public void CheckFirstThirdSecondForthRepeat2 () {
+	public void CheckLevel11 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -307,7 +306,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only first, forth, second, third from left to right.
 	/// </summary>
-	public void CheckFirstForthSecondThird () {
+	public void CheckLevel12 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -329,7 +328,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// Needs first left of third, with both second and forth right of third. Second and forth are
 	/// not compared, so first, third, second, forth and first, third, forth, second both pass.
 	/// </summary>
-	public void CheckFirstThirdPartial () {
+	public void CheckLevel13 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -348,7 +347,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only first, second, forth, third from left to right.
 	/// </summary>
-	public void CheckFirstSecondForthThirdRepeat () {
+	public void CheckLevel14 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -369,7 +368,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only first, forth, second, third from left to right.
 	/// </summary>
-	public void CheckFirstForthSecondThirdRepeat () {
+	public void CheckLevel15 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -388,9 +387,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same condition as CheckFirstThirdSecondForth: first, third, second, forth.
+	/// Same condition as CheckLevel0: first, third, second, forth.
 	/// </summary>
-	public void CheckFirstThirdSecondForthRepeat3 () {
+	public void CheckLevel16 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -411,7 +410,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only first, second, forth, third from left to right.
 	/// </summary>
-	public void CheckFirstSecondForthThirdRepeat2 () {
+	public void CheckLevel17 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -432,7 +431,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, first, third, forth from left to right.
 	/// </summary>
-	public void CheckSecondFirstThirdForthRepeat () {
+	public void CheckLevel18 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -452,9 +451,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	}
 	/// <summary>
 	/// Requires first leftmost and third rightmost. Second and forth may be in either order, as in
-	/// CheckThirdHighestFirstLowest.
+	/// CheckLevel5.
 	/// </summary>
-	public void CheckFirstLowestThirdForthPartial () {
+	public void CheckLevel19 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -474,7 +473,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, third, forth, first from left to right, as one chain of comparisons.
 	/// </summary>
-	public void CheckSecondThirdForthFirst () {
+	public void CheckLevel20 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -491,10 +490,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Accepts only first, forth, third, second from left to right, the same chain as
-	/// CheckFirstForthThirdSecond.
+	/// Accepts only first, forth, third, second from left to right, the same chain as CheckLevel1.
 	/// </summary>
-	public void CheckFirstSecondForthThirdRepeat3 () {
+	public void CheckLevel21 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -513,7 +511,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, forth, third, first from left to right.
 	/// </summary>
-	public void CheckSecondForthThirdFirst () {
+	public void CheckLevel22 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -532,7 +530,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only second, first, forth, third from left to right.
 	/// </summary>
-	public void CheckSecondFirstForthThird () {
+	public void CheckLevel23 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -554,7 +552,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// pass, and so do forth=0, first=1, third=2, second=3. Putting both second and forth on the
 	/// same side of the first–third pair fails.
 	/// </summary>
-	public void CheckNestedFirstSecondForthThird () {
+	public void CheckLevel24 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -573,7 +571,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// <summary>
 	/// Accepts only third, first, second, forth from left to right.
 	/// </summary>
-	public void CheckThirdFirstSecondForth () {
+	public void CheckLevel25 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;
@@ -593,7 +591,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// Needs second left of third, with both first and forth right of third. First and forth may be
 	/// in either order at the right end.
 	/// </summary>
-	public void CheckSecondThirdFirstForthPartial () {
+	public void CheckLevel26 () {
 		Vector3 v1 = g_first.transform.position;
 		Vector3 v2 = g_second.transform.position;
 		Vector3 v3 = g_third.transform.position;

@@ -7,7 +7,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	/// Runs once per call and keeps no state between calls. A success is never undone here: moving
 	/// tiles out of order afterwards leaves them blue and the panel active.
 	/// </summary>
-	public void CheckOrder4321() {
+	public void CheckLevel27() {
 
 		// World-space x is used, so tiles under different parents are still compared on one axis.
 		// Only x counts; vertical placement has no effect.
@@ -36,7 +36,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 	}
 	
-	public void CheckOrder1432() {
+	public void CheckLevel28() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -55,7 +55,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckMixedOrder29() {
+	public void CheckLevel29() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -77,7 +77,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 	}
 	
-	public void CheckOrder2431() {
+	public void CheckLevel30() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -96,14 +96,14 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4321Alt() {
+	public void CheckLevel31() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
 		float c = g_third.transform.position.x;
 		float d = g_forth.transform.position.x;
 		
-		// Same condition as CheckOrder4321, so the same single arrangement passes.
+		// Same condition as CheckLevel27, so the same single arrangement passes.
 		if (a>b && b>c && c>d) {
 			g_forth.GetComponent<Image> ().color = Color.blue;
 			g_third.GetComponent<Image> ().color = Color.blue;
@@ -115,7 +115,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder3412() {
+	public void CheckLevel32() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -134,7 +134,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckMixedOrder33() {
+	public void CheckLevel33() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;	
@@ -154,7 +154,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 	}
 	
-	public void CheckOrder1432Alt() {
+	public void CheckLevel34() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -172,7 +172,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder1324() {
+	public void CheckLevel35() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -191,7 +191,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckMixedOrder36() {
+	public void CheckLevel36() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -211,7 +211,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder2314() {
+	public void CheckLevel37() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -230,7 +230,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder1432Alt2() {
+	public void CheckLevel38() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -248,7 +248,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4231() {
+	public void CheckLevel39() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -267,7 +267,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder3214() {
+	public void CheckLevel40() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -286,7 +286,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder3421() {
+	public void CheckLevel41() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -305,7 +305,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckMixedOrder42() {
+	public void CheckLevel42() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -325,7 +325,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder2134() {
+	public void CheckLevel43() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -344,7 +344,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4231Alt() {
+	public void CheckLevel44() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -362,7 +362,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4312() {
+	public void CheckLevel45() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -381,7 +381,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckMixedOrder46() {
+	public void CheckLevel46() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -401,7 +401,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4231Alt2() {
+	public void CheckLevel47() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -419,7 +419,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder2341() {
+	public void CheckLevel48() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -438,7 +438,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder1324Alt() {
+	public void CheckLevel49() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -456,7 +456,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder1243() {
+	public void CheckLevel50() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -475,7 +475,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder4231Alt3() {
+	public void CheckLevel51() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -493,7 +493,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder2143() {
+	public void CheckLevel52() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -512,7 +512,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder2134Alt() {
+	public void CheckLevel53() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;
@@ -530,7 +530,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		
 	}
 	
-	public void CheckOrder3214Alt() {
+	public void CheckLevel54() {
 		
 		float a = g_first.transform.position.x;
 		float b = g_second.transform.position.x;

@@ -9,7 +9,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
 	/// Wins only when the tiles stand left to right as second, first, forth, third. Only the x of
 	/// each tile's world position is compared, so vertical placement never matters.
 	/// </summary>
-	public void HighlightSecondFirstForthThird()
+	public void CheckLevel55()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -41,7 +41,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// Winning order from left to right is first, second, third, forth reversed into forth, first,
     /// second, third.
     /// </summary>
-    public void HighlightForthFirstSecondThird()
+    public void CheckLevel56()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -66,7 +66,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is first, second, forth, third.
     /// </summary>
-    public void HighlightThirdForthSecondFirst()
+    public void CheckLevel57()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -91,7 +91,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is first, third, forth, second.
     /// </summary>
-    public void HighlightSecondForthThirdFirst()
+    public void CheckLevel58()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -116,7 +116,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is first, third, second, forth.
     /// </summary>
-    public void HighlightForthSecondThirdFirst()
+    public void CheckLevel59()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -142,7 +142,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is second, first, third, forth.
     /// </summary>
-    public void HighlightForthThirdFirstSecond()
+    public void CheckLevel60()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -164,7 +164,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
 			PlayerPrefs.SetInt("no_panel",2);
 		}
 	}
-    public void HighlightForthSecondThirdFirstVariant()
+    public void CheckLevel61()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -189,7 +189,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// This is a partial order, not a full chain. Third must lie right of first, and both second
     /// and forth must lie right of third; second and forth may be in either order.
     /// </summary>
-    public void HighlightThirdBelowSecondForthAboveFirst()
+    public void CheckLevel62()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -214,7 +214,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is forth, first, second, third.
     /// </summary>
-    public void HighlightThirdSecondFirstForth()
+    public void CheckLevel63()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -239,7 +239,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is third, first, second, forth.
     /// </summary>
-    public void HighlightForthSecondFirstThird()
+    public void CheckLevel64()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -262,9 +262,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour
 		}
 	}
     /// <summary>
-    /// Uses the same condition as HighlightSecondForthThirdFirst.
+    /// Uses the same condition as CheckLevel58.
     /// </summary>
-    public void HighlightSecondForthThirdFirst2()
+    public void CheckLevel65()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -288,7 +288,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// <summary>
     /// Winning order from left to right is second, third, forth, first.
     /// </summary>
-    public void HighlightFirstForthThirdSecond()
+    public void CheckLevel66()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -310,9 +310,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour
 		}
 	}
     /// <summary>
-    /// Uses the same condition as HighlightForthSecondFirstThird.
+    /// Uses the same condition as CheckLevel64.
     /// </summary>
-    public void HighlightForthSecondFirstThirdVariant()
+    public void CheckLevel67()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -337,7 +337,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour
     /// This is a partial order. Third must be leftmost and first rightmost, while second and forth
     /// may swap in the middle.
     /// </summary>
-    public void HighlightFirstAboveSecondForthAboveThird()
+    public void CheckLevel68()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;
@@ -360,10 +360,9 @@ public partial class LetterPuzzleLevel : MonoBehaviour
 		}
 	}
     /// <summary>
-    /// Uses the same condition as HighlightForthSecondFirstThird's neighbour
-    /// HighlightForthSecondThirdFirst.
+    /// Uses the same condition as CheckLevel59.
     /// </summary>
-    public void HighlightForthSecondThirdFirstVariant2()
+    public void CheckLevel69()
 	{
 		float x1,x2,x3,x4;
     	Vector3 v1 = g_first.transform.position;

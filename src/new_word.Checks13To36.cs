@@ -4,11 +4,11 @@ using UnityEngine.Purchasing;
 public partial class new_word : MonoBehaviour {
 
 	/// <summary>
-	/// Each method reads the x of the five tiles. If the tiles stand in the order the method name
-	/// lists, from largest x to smallest, it turns all five blue and shows panel. Every test uses
-	/// strict &gt;, so two tiles at the same x never pass.
+	/// Each CheckLevelN method reads the x of the five tiles. If the tiles stand in level N's
+	/// order, it turns all five blue and shows panel. Every test uses strict &gt;, so two tiles at
+	/// the same x never pass.
 	/// </summary>
-	public void HighlightWhenFourthFirstSecondThirdFifth(){
+	public void CheckLevel13(){
 		float temp1, temp2, temp3, temp4, temp5;
 		// transform.position is the world position, so tiles under differently offset parents are
 		// compared by world x, not local x.
@@ -42,7 +42,7 @@ public partial class new_word : MonoBehaviour {
 		}
 
 	}
-	public void HighlightWhenFourthThirdSecondFirstFifth(){
+	public void CheckLevel14(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -64,7 +64,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFirstThirdFourthSecondFifth(){
+	public void CheckLevel15(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -86,7 +86,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFifthFourthSecondThirdFirst(){
+	public void CheckLevel16(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -108,7 +108,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFourthFifthSecondThirdFirst(){
+	public void CheckLevel17(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -130,7 +130,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFifthFourthThirdSecondFirst(){
+	public void CheckLevel18(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -152,7 +152,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFifthFourthFirstSecondThird(){
+	public void CheckLevel19(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -174,7 +174,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFifthThirdFourthSecondFirst(){
+	public void CheckLevel20(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -196,7 +196,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFourthThirdFifthFirstSecond(){
+	public void CheckLevel21(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -218,7 +218,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFourthFifthThirdSecondFirst(){
+	public void CheckLevel22(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -240,7 +240,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFifthThirdSecondFourthFirst(){
+	public void CheckLevel23(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -267,7 +267,7 @@ public partial class new_word : MonoBehaviour {
 	/// second 2, third 3, fifth 4 passes, and it still passes with the x of second and fifth
 	/// swapped.
 	/// </summary>
-	public void HighlightWhenFourthLowAndThirdMiddle(){
+	public void CheckLevel24(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -294,7 +294,7 @@ public partial class new_word : MonoBehaviour {
 			}
 		}
 	}
-	public void HighlightWhenFifthFourthThirdFirstSecond(){
+	public void CheckLevel25(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -318,7 +318,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenThirdSecondFirstFifthFourth(){
+	public void CheckLevel26(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -341,9 +341,9 @@ public partial class new_word : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same test as HighlightWhenThirdSecondFirstFifthFourth.
+	/// Same test as CheckLevel26.
 	/// </summary>
-	public void HighlightWhenThirdSecondFirstFifthFourthCopy(){
+	public void CheckLevel27(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -365,7 +365,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFourthThirdSecondFifthFirst(){
+	public void CheckLevel28(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -388,9 +388,9 @@ public partial class new_word : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Same test as HighlightWhenFourthThirdSecondFifthFirst.
+	/// Same test as CheckLevel28.
 	/// </summary>
-	public void HighlightWhenFourthThirdSecondFifthFirstCopy(){
+	public void CheckLevel29(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -412,7 +412,7 @@ public partial class new_word : MonoBehaviour {
 
 		}
 	}
-	public void HighlightWhenFirstSecondThirdFourthFifth(){
+	public void CheckLevel30(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -438,7 +438,7 @@ public partial class new_word : MonoBehaviour {
 	/// Accepts four orders, largest x first: 3,1,2,5,4; 3,1,5,2,4; 3,4,2,5,1; 3,4,5,2,1. Second and
 	/// fifth may swap places, and so may first and fourth.
 	/// </summary>
-	public void HighlightWhenThirdTopAndFirstOrFourthLeads(){
+	public void CheckLevel31(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -470,7 +470,7 @@ public partial class new_word : MonoBehaviour {
 			}
 		}
 	}
-	public void HighlightWhenFourthThirdFifthSecondFirst(){
+	public void CheckLevel32(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -491,7 +491,7 @@ public partial class new_word : MonoBehaviour {
 			panel.SetActive (true);
 		}
 	}
-	public void HighlightWhenThirdSecondFifthFourthFirst(){
+	public void CheckLevel33(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -516,7 +516,7 @@ public partial class new_word : MonoBehaviour {
 	/// Third and fifth are compared only with fourth and second, never with each other, so both
 	/// 4,3,5,2,1 and 4,5,3,2,1 pass.
 	/// </summary>
-	public void HighlightWhenFourthTopSecondAboveFirst(){
+	public void CheckLevel34(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -541,7 +541,7 @@ public partial class new_word : MonoBehaviour {
 	/// Accepts two orders, largest x first: 2,3,4,5,1 and 5,3,4,2,1. Third must sit below the
 	/// higher of second and fifth, fourth above the lower of them, and first below both.
 	/// </summary>
-	public void HighlightWhenThirdAboveFourthAndSecondFifthAboveFirst(){
+	public void CheckLevel35(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;
@@ -570,7 +570,7 @@ public partial class new_word : MonoBehaviour {
 			}
 		}
 	}
-	public void HighlightWhenFirstFourthThirdSecondFifth(){
+	public void CheckLevel36(){
 		float temp1, temp2, temp3, temp4, temp5;
 		Vector3 k1 = g_first.transform.position;
 		Vector3 k2 = g_second.transform.position;

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// Each CheckTileOrderNN method holds the answer for one level as a fixed left-to-right order of
+/// Each CheckLevelN method holds the answer for one level as a fixed left-to-right order of
 /// the five tiles, read from their world-space x positions. Only x is compared, so vertical
 /// placement never matters.
 /// </summary>
@@ -14,7 +14,7 @@ public partial class new_word : MonoBehaviour
     /// -2, -1, 0, 1, 2 for those tiles pass. Every comparison is strict, so two tiles at the same x
     /// never count as ordered.
     /// </summary>
-    public void CheckTileOrder37()
+    public void CheckLevel37()
     {
 
         float a, b, c, d, e;
@@ -54,7 +54,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: first, second, third, fifth, forth.
     /// </summary>
-    public void CheckTileOrder38()
+    public void CheckLevel38()
     {
 
         float a, b, c, d, e;
@@ -85,10 +85,10 @@ public partial class new_word : MonoBehaviour
 
     }
     /// <summary>
-    /// Needs this left-to-right order: fifth, first, second, third, forth. CheckTileOrder41 and
-    /// CheckTileOrder51 test the same order.
+    /// Needs this left-to-right order: fifth, first, second, third, forth. CheckLevel41 and
+    /// CheckLevel51 test the same order.
     /// </summary>
-    public void CheckTileOrder39()
+    public void CheckLevel39()
     {
 
         float a, b, c, d, e;
@@ -122,7 +122,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: first, fifth, second, third, forth.
     /// </summary>
-    public void CheckTileOrder40()
+    public void CheckLevel40()
     {
 
         float a, b, c, d, e;
@@ -153,9 +153,9 @@ public partial class new_word : MonoBehaviour
 
     }
     /// <summary>
-    /// Same order as CheckTileOrder39.
+    /// Same order as CheckLevel39.
     /// </summary>
-    public void CheckTileOrder41()
+    public void CheckLevel41()
     {
 
         float a, b, c, d, e;
@@ -190,7 +190,7 @@ public partial class new_word : MonoBehaviour
     /// Needs forth, then second, then first and third in either order, then fifth. Two arrangements
     /// pass.
     /// </summary>
-    public void CheckTileOrder42()
+    public void CheckLevel42()
     {
 
         float a, b, c, d, e;
@@ -226,7 +226,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: fifth, first, forth, second, third.
     /// </summary>
-    public void CheckTileOrder43()
+    public void CheckLevel43()
     {
 
         float a, b, c, d, e;
@@ -261,7 +261,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs fifth, first, second, then third and forth in either order. Two arrangements pass.
     /// </summary>
-    public void CheckTileOrder44()
+    public void CheckLevel44()
     {
 
         float a, b, c, d, e;
@@ -296,7 +296,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: forth, first, second, third, fifth.
     /// </summary>
-    public void CheckTileOrder45()
+    public void CheckLevel45()
     {
 
         float a, b, c, d, e;
@@ -330,7 +330,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: forth, fifth, first, second, third.
     /// </summary>
-    public void CheckTileOrder46()
+    public void CheckLevel46()
     {
 
         float a, b, c, d, e;
@@ -364,9 +364,9 @@ public partial class new_word : MonoBehaviour
     }
 
     /// <summary>
-    /// Same order as CheckTileOrder46.
+    /// Same order as CheckLevel46.
     /// </summary>
-    public void CheckTileOrder47()
+    public void CheckLevel47()
     {
 
         float a, b, c, d, e;
@@ -402,7 +402,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs first, fifth, second, then third and forth in either order.
     /// </summary>
-    public void CheckTileOrder48()
+    public void CheckLevel48()
     {
 
         float a, b, c, d, e;
@@ -437,7 +437,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: second, first, fifth, third, forth.
     /// </summary>
-    public void CheckTileOrder49()
+    public void CheckLevel49()
     {
 
         float a, b, c, d, e;
@@ -472,7 +472,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs third, second, then forth and fifth in either order, then first.
     /// </summary>
-    public void CheckTileOrder50()
+    public void CheckLevel50()
     {
 
         float a, b, c, d, e;
@@ -506,9 +506,9 @@ public partial class new_word : MonoBehaviour
     }
 
     /// <summary>
-    /// Same order as CheckTileOrder39 and CheckTileOrder41.
+    /// Same order as CheckLevel39 and CheckLevel41.
     /// </summary>
-    public void CheckTileOrder51()
+    public void CheckLevel51()
     {
 
         float a, b, c, d, e;
@@ -543,7 +543,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: first, third, second, forth, fifth.
     /// </summary>
-    public void CheckTileOrder52()
+    public void CheckLevel52()
     {
 
         float a, b, c, d, e;
@@ -578,7 +578,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: third, forth, fifth, first, second.
     /// </summary>
-    public void CheckTileOrder53()
+    public void CheckLevel53()
     {
 
         float a, b, c, d, e;
@@ -614,7 +614,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: first, second, forth, third, fifth.
     /// </summary>
-    public void CheckTileOrder54()
+    public void CheckLevel54()
     {
 
         float a, b, c, d, e;
@@ -650,7 +650,7 @@ public partial class new_word : MonoBehaviour
     /// Built from nested tests. For example, x values of first -2, second 0, forth 1, third 2,
     /// fifth 3 pass.
     /// </summary>
-    public void CheckTileOrder55()
+    public void CheckLevel55()
     {
 
         float a, b, c, d, e;
@@ -696,7 +696,7 @@ public partial class new_word : MonoBehaviour
     /// <summary>
     /// Needs this left-to-right order: fifth, first, third, second, forth.
     /// </summary>
-    public void CheckTileOrder56()
+    public void CheckLevel56()
     {
 
         float a, b, c, d, e;

@@ -319,287 +319,287 @@ public partial class new_word : MonoBehaviour
             // level above 56 matches no branch, so no answer check runs.
             if (level==0)
             {
-                Stage_0();
+                CheckLevel0();
             }
 
             else if (level==1)
             {
-                Stage_1();
+                CheckLevel1();
             }
 
             else if (level==2)
             {
-                Stage_2();
+                CheckLevel2();
             }
 
             else if (level==3)
             {
-                Stage_3();
+                CheckLevel3();
             }
 
             else if (level==4)
             {
-                Stage_4();
+                CheckLevel4();
             }
 
             else if (level==5)
             {
-                Stage_5();
+                CheckLevel5();
             }
 
             else if (level==6)
             {
-                Stage_6();
+                CheckLevel6();
             }
 
             else if (level==7)
             {
-                Stage_7();
+                CheckLevel7();
             }
 
             else if (level==8)
             {
-                Stage_8();
+                CheckLevel8();
             }
 
             else if (level==9)
             {
-                Stage_9();
+                CheckLevel9();
             }
 
             else if (level==10)
             {
-                Stage_10();
+                CheckLevel10();
             }
 
             else if (level==11)
             {
-                Stage_11();
+                CheckLevel11();
             }
 
             else if (level==12)
             {
-                Stage_12();
+                CheckLevel12();
             }
 
             else if (level==13)
             {
-                HighlightWhenFourthFirstSecondThirdFifth();
+                CheckLevel13();
             }
 
             else if (level==14)
             {
-                HighlightWhenFourthThirdSecondFirstFifth();
+                CheckLevel14();
             }
 
             else if (level==15)
             {
-                HighlightWhenFirstThirdFourthSecondFifth();
+                CheckLevel15();
             }
 
             else if (level==16)
             {
-                HighlightWhenFifthFourthSecondThirdFirst();
+                CheckLevel16();
             }
 
             else if (level==17)
             {
-                HighlightWhenFourthFifthSecondThirdFirst();
+                CheckLevel17();
             }
 
             else if (level==18)
             {
-                HighlightWhenFifthFourthThirdSecondFirst();
+                CheckLevel18();
             }
 
             else if (level==19)
             {
-                HighlightWhenFifthFourthFirstSecondThird();
+                CheckLevel19();
             }
 
             else if (level==20)
             {
-                HighlightWhenFifthThirdFourthSecondFirst();
+                CheckLevel20();
             }
 
             else if (level==21)
             {
-                HighlightWhenFourthThirdFifthFirstSecond();
+                CheckLevel21();
             }
 
             else if (level==22)
             {
-                HighlightWhenFourthFifthThirdSecondFirst();
+                CheckLevel22();
             }
 
             else if (level==23)
             {
-                HighlightWhenFifthThirdSecondFourthFirst();
+                CheckLevel23();
             }
 
             else if (level==24)
             {
-                HighlightWhenFourthLowAndThirdMiddle();
+                CheckLevel24();
             }
 
             else if (level==25)
             {
-                HighlightWhenFifthFourthThirdFirstSecond();
+                CheckLevel25();
             }
 
             else if (level==26)
             {
-                HighlightWhenThirdSecondFirstFifthFourth();
+                CheckLevel26();
             }
 
             else if (level==27)
             {
-                HighlightWhenThirdSecondFirstFifthFourthCopy();
+                CheckLevel27();
             }
 
             else if (level==28)
             {
-                HighlightWhenFourthThirdSecondFifthFirst();
+                CheckLevel28();
             }
 
             else if (level==29)
             {
-                HighlightWhenFourthThirdSecondFifthFirstCopy();
+                CheckLevel29();
             }
 
             else if (level==30)
             {
-                HighlightWhenFirstSecondThirdFourthFifth();
+                CheckLevel30();
             }
 
             else if (level==31)
             {
-                HighlightWhenThirdTopAndFirstOrFourthLeads();
+                CheckLevel31();
             }
 
             else if (level==32)
             {
-                HighlightWhenFourthThirdFifthSecondFirst();
+                CheckLevel32();
             }
 
             else if (level==33)
             {
-                HighlightWhenThirdSecondFifthFourthFirst();
+                CheckLevel33();
             }
 
             else if (level==34)
             {
-                HighlightWhenFourthTopSecondAboveFirst();
+                CheckLevel34();
             }
 
             else if (level==35)
             {
-                HighlightWhenThirdAboveFourthAndSecondFifthAboveFirst();
+                CheckLevel35();
             }
 
             else if (level==36)
             {
-                HighlightWhenFirstFourthThirdSecondFifth();
+                CheckLevel36();
             }
 
             else if (level==37)
             {
-                CheckTileOrder37();
+                CheckLevel37();
             }
 
             else if (level==38)
             {
-                CheckTileOrder38();
+                CheckLevel38();
             }
 
             else if (level==39)
             {
-                CheckTileOrder39();
+                CheckLevel39();
             }
 
             else if (level==40)
             {
-                CheckTileOrder40();
+                CheckLevel40();
             }
 
             else if (level==41)
             {
-                CheckTileOrder41();
+                CheckLevel41();
             }
 
             else if (level==42)
             {
-                CheckTileOrder42();
+                CheckLevel42();
             }
 
             else if (level==43)
             {
-                CheckTileOrder43();
+                CheckLevel43();
             }
 
             else if (level==44)
             {
-                CheckTileOrder44();
+                CheckLevel44();
             }
 
             else if (level==45)
             {
-                CheckTileOrder45();
+                CheckLevel45();
             }
 
             else if (level==46)
             {
-                CheckTileOrder46();
+                CheckLevel46();
             }
 
             else if (level==47)
             {
-                CheckTileOrder47();
+                CheckLevel47();
             }
 
             else if (level==48)
             {
-                CheckTileOrder48();
+                CheckLevel48();
             }
 
             else if (level==49)
             {
-                CheckTileOrder49();
+                CheckLevel49();
             }
 
             else if (level==50)
             {
-                CheckTileOrder50();
+                CheckLevel50();
             }
 
             else if (level==51)
             {
-                CheckTileOrder51();
+                CheckLevel51();
             }
 
             else if (level==52)
             {
-                CheckTileOrder52();
+                CheckLevel52();
             }
 
             else if (level==53)
             {
-                CheckTileOrder53();
+                CheckLevel53();
             }
 
             else if (level==54)
             {
-                CheckTileOrder54();
+                CheckLevel54();
             }
 
             else if (level==55)
             {
-                CheckTileOrder55();
+                CheckLevel55();
             }
 
             else if (level==56)
             {
-                CheckTileOrder56();
+                CheckLevel56();
             }
         }
         
@@ -661,10 +661,10 @@ public partial class new_word : MonoBehaviour
 
 
     /// <summary>
-    /// Each Stage_N checks one answer by comparing the tiles' x positions only, with larger x
+    /// Each CheckLevelN checks one answer by comparing the tiles' x positions only, with larger x
     /// meaning further right. All checks use strict "&gt;", so two tiles at the same x never pass.
     /// </summary>
-    public void Stage_0()
+    public void CheckLevel0()
     {
         Vector3 target1 = g_first.transform.position;
 		 Vector3 target2 = g_second.transform.position;
@@ -706,7 +706,7 @@ public partial class new_word : MonoBehaviour
     }
 
 
-    public void Stage_1()
+    public void CheckLevel1()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -744,7 +744,7 @@ public partial class new_word : MonoBehaviour
     }
 
 
-    public void Stage_2()
+    public void CheckLevel2()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -778,7 +778,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_3()
+    public void CheckLevel3()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -815,7 +815,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_4()
+    public void CheckLevel4()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -851,7 +851,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_5()
+    public void CheckLevel5()
     {
         Debug.Log("stage _ 5");
         Vector3 target1 = g_first.transform.position;
@@ -889,7 +889,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_6()
+    public void CheckLevel6()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -925,7 +925,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_7()
+    public void CheckLevel7()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -961,7 +961,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_8()
+    public void CheckLevel8()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -997,7 +997,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_9()
+    public void CheckLevel9()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -1037,7 +1037,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_10()
+    public void CheckLevel10()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -1072,7 +1072,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_11()
+    public void CheckLevel11()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
@@ -1109,7 +1109,7 @@ public partial class new_word : MonoBehaviour
 
     }
 
-    public void Stage_12()
+    public void CheckLevel12()
     {
         Vector3 target1 = g_first.transform.position;
         Vector3 target2 = g_second.transform.position;
