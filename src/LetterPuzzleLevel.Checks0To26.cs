@@ -22,7 +22,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		g_first.transform.position = vector3;
 		vector3.x = secondTileX;
 		g_second.transform.position = vector3;
-		vector3.x = startXThird;
+		vector3.x = thirdTileX;
 		g_third.transform.position = vector3;
 		vector3.x = fourthTileX;
 		// g_forth is placed last because its position supplied the y and z that were reused for

@@ -6,13 +6,13 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 	/// <summary>
 	/// Handles a tile press, where id 1 to 4 picks the tile. Presses alternate between select and
-	/// swap, tracked by lastInput: "-" means nothing is held and the next press selects, "a" means
-	/// a tile is held and the next press swaps with it.
+	/// swap, tracked by selectionMode: "-" means nothing is held and the next press selects, "a"
+	/// means a tile is held and the next press swaps with it.
 	/// </summary>
 	public void Button_click(int id)
 	{
 		// First press
-		if (lastInput == "-") {
+		if (selectionMode == "-") {
 			// Logs each first press so the chosen tile can be traced in the console.
 			Debug.Log("id is :"+id);
 			Vector3 value = new Vector3(1f,1f,1f);
@@ -43,7 +43,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 			// Set even when id is outside 1 to 4. In that case no tile is flagged, so the next
 			// press swaps nothing but still runs the stage check.
-			lastInput = "a";
+			selectionMode = "a";
 		}
 
 		// Second Press
@@ -51,7 +51,7 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		{
 			// Cleared before the swap so the press pair is finished even if no pressed flag
 			// matches. The next press then always starts a new selection.
-			lastInput = "-";
+			selectionMode = "-";
 			Vector3 value = new Vector3(1f,1f,1f);
 
 
@@ -68,10 +68,10 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				{
 					// The held tile's position must be saved first, because the following line
 					// overwrites it. Without the copy both tiles would end on the same spot.
-					savedPosition = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 
 					g_second.transform.position = g_first.transform.position;
-					g_first.transform.position = savedPosition;
+					g_first.transform.position = swapPosition;
 					// The held tile goes back to yellow after it moves. The tile pressed second is
 					// never recoloured, because it was never highlighted.
 					g_second.GetComponent<Image>().color = Color.yellow;
@@ -80,19 +80,19 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 
 				else if(third_is_pressed)
 				{
-					savedPosition = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					
 					g_third.transform.position = g_first.transform.position;
-					g_first.transform.position = savedPosition;
+					g_first.transform.position = swapPosition;
 					g_third.GetComponent<Image>().color = Color.yellow;
 					third_is_pressed  = false;
 				}
 				else if(forth_is_pressed)
 				{
-					savedPosition = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					
 					g_forth.transform.position = g_first.transform.position;
-					g_first.transform.position = savedPosition;
+					g_first.transform.position = swapPosition;
 					g_forth.GetComponent<Image>().color = Color.yellow;
 					forth_is_pressed = false;
 				}
@@ -106,10 +106,10 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				// that one.
 				if(first_is_pressed)
 				{
-					savedPosition = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					
 					g_first.transform.position = g_second.transform.position;
-					g_second.transform.position = savedPosition;
+					g_second.transform.position = swapPosition;
 					g_first.GetComponent<Image>().color = Color.yellow;
 					first_is_pressed = false;
 				}
@@ -117,29 +117,29 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				{
 					// Same tile pressed twice. Saving and writing back its own position leaves it
 					// where it was, so this only deselects it.
-					savedPosition = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					
 					g_second.transform.position = g_second.transform.position;
-					g_second.transform.position = savedPosition;
+					g_second.transform.position = swapPosition;
 					g_second.GetComponent<Image>().color = Color.yellow;
 					second_is_pressed = false;
 				}
 				
 				else if(third_is_pressed)
 				{
-					savedPosition = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					
 					g_third.transform.position = g_second.transform.position;
-					g_second.transform.position = savedPosition;
+					g_second.transform.position = swapPosition;
 					g_third.GetComponent<Image>().color = Color.yellow;
 					third_is_pressed  = false;
 				}
 				else if(forth_is_pressed)
 				{
-					savedPosition = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					
 					g_forth.transform.position = g_second.transform.position;
-					g_second.transform.position = savedPosition;
+					g_second.transform.position = swapPosition;
 					g_forth.GetComponent<Image>().color = Color.yellow;
 					forth_is_pressed = false;
 				}
@@ -149,19 +149,19 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 			{
 				if(first_is_pressed)
 				{
-					savedPosition = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					
 					g_first.transform.position = g_third.transform.position;
-					g_third.transform.position = savedPosition;
+					g_third.transform.position = swapPosition;
 					g_first.GetComponent<Image>().color = Color.yellow;
 					first_is_pressed = false;
 				}
 				else if(second_is_pressed)
 				{
-					savedPosition = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					
 					g_second.transform.position = g_third.transform.position;
-					g_third.transform.position = savedPosition;
+					g_third.transform.position = swapPosition;
 					g_second.GetComponent<Image>().color = Color.yellow;
 					second_is_pressed = false;
 				}
@@ -170,19 +170,19 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				{
 					// Same tile pressed twice. Its position is written back unchanged, so the tile
 					// only loses its selection.
-					savedPosition = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					
 					g_third.transform.position = g_third.transform.position;
-					g_third.transform.position = savedPosition;
+					g_third.transform.position = swapPosition;
 					g_third.GetComponent<Image>().color = Color.yellow;
 					third_is_pressed  = false;
 				}
 				else if(forth_is_pressed)
 				{
-					savedPosition = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					
 					g_forth.transform.position = g_third.transform.position;
-					g_third.transform.position = savedPosition;
+					g_third.transform.position = swapPosition;
 					g_forth.GetComponent<Image>().color = Color.yellow;
 					forth_is_pressed = false;
 				}
@@ -195,29 +195,29 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				// identities, so each check reads where a fixed tile now sits.
 				if(first_is_pressed)
 				{
-					savedPosition = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					
 					g_first.transform.position = g_forth.transform.position;
-					g_forth.transform.position = savedPosition;
+					g_forth.transform.position = swapPosition;
 					g_first.GetComponent<Image>().color = Color.yellow;
 					first_is_pressed = false;
 				}
 				else if(second_is_pressed)
 				{
-					savedPosition = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					
 					g_second.transform.position = g_forth.transform.position;
-					g_forth.transform.position = savedPosition;
+					g_forth.transform.position = swapPosition;
 					g_second.GetComponent<Image>().color = Color.yellow;
 					second_is_pressed = false;
 				}
 				
 				else if(third_is_pressed)
 				{
-					savedPosition = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					
 					g_third.transform.position = g_forth.transform.position;
-					g_forth.transform.position = savedPosition;
+					g_forth.transform.position = swapPosition;
 					g_third.GetComponent<Image>().color = Color.yellow;
 					third_is_pressed  = false;
 				}
@@ -225,10 +225,10 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 				{
 					// Same tile pressed twice. The position round trip leaves the tile in place
 					// and clears the selection.
-					savedPosition = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					
 					g_forth.transform.position = g_forth.transform.position;
-					g_forth.transform.position = savedPosition;
+					g_forth.transform.position = swapPosition;
 					g_forth.GetComponent<Image>().color = Color.yellow;
 					forth_is_pressed = false;
 				}

@@ -20,16 +20,16 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 	public GameObject g_hint;
 	public GameObject panel;
 	int selectedId;
-	float firstTileX, secondTileX, startXThird, fourthTileX;
+	float firstTileX, secondTileX, thirdTileX, fourthTileX;
 	public int level_four;
-	string lastInput;
+	string selectionMode;
 	bool first_is_pressed;
 	bool second_is_pressed;
 	bool third_is_pressed;
 	bool forth_is_pressed;
 	public int hints;
 	public int hints_int = 10;
-	Vector3 savedPosition;
+	Vector3 swapPosition;
 	
 
 	void Start () {
@@ -86,14 +86,15 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		secondTileX = g_second.transform.position.x;
 
 		g_third.GetComponent<Image> ().color = Color.yellow;
-		startXThird = g_third.transform.position.x;
+		thirdTileX = g_third.transform.position.x;
 
 		g_forth.GetComponent<Image> ().color = Color.yellow;
 		fourthTileX = g_forth.transform.position.x;
 
 
-		// "-" is the starting value of lastInput and is also the argument Update passes to Stage.
-		lastInput = "-";
+		// "-" is the starting value of selectionMode and is also the argument Update passes to
+		// Stage.
+		selectionMode = "-";
 
 	}
 

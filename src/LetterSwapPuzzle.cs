@@ -41,24 +41,24 @@ public class LetterSwapPuzzle : MonoBehaviour {
 	public int hints_int = 10;
 	private int id;
 	/// <summary>
-	/// Starting x of each tile, recorded in Start. xx1 belongs to g_first, and so on up to xx6 for
-	/// g_sixth.
+	/// Starting x of each tile, recorded in Start. firstTileX belongs to g_first, and so on up to
+	/// sixthTileX for g_sixth.
 	/// </summary>
-	private float xx1;
-	private float xx2;
-	private float xx3;
-	private float xx4;
-	private float xx5;
-	private float xx6;
+	private float firstTileX;
+	private float secondTileX;
+	private float thirdTileX;
+	private float fourthTileX;
+	private float fifthTileX;
+	private float sixthTileX;
 	public int level;
 	/// <summary>
 	/// Selection state for Button_click: "-" when no tile is selected, "a" while one tile is
 	/// waiting for its swap partner.
 	/// </summary>
-	private string a;
+	private string selectionMode;
 	/// <summary>
 	/// At most one of these six flags is true at a time. It marks the selected tile, and it is true
-	/// exactly while a is not "-".
+	/// exactly while selectionMode is not "-".
 	/// </summary>
 	private bool first_is_pressed;
 	private bool second_is_pressed;
@@ -71,7 +71,7 @@ public class LetterSwapPuzzle : MonoBehaviour {
 	/// Temporary store for a swap, holding the selected tile's position while the two tiles
 	/// exchange places.
 	/// </summary>
-	private Vector3 pos1;
+	private Vector3 swapPosition;
 	public int hints;
 
 	// Use this for initialization
@@ -103,19 +103,19 @@ public class LetterSwapPuzzle : MonoBehaviour {
 		g_first.GetComponent<Image> ().color = Color.yellow;
 		// The starting x of each tile is recorded here, before the first swap. changelevel later
 		// puts the tiles back onto these six x values.
-		xx1 = g_first.transform.position.x;
+		firstTileX = g_first.transform.position.x;
 		g_second.GetComponent<Image> ().color = Color.yellow;
-		xx2 = g_second.transform.position.x;
+		secondTileX = g_second.transform.position.x;
 		g_third.GetComponent<Image> ().color = Color.yellow;
-		xx3 = g_third.transform.position.x;
+		thirdTileX = g_third.transform.position.x;
 		g_forth.GetComponent<Image> ().color = Color.yellow;
-		xx4 = g_forth.transform.position.x;
+		fourthTileX = g_forth.transform.position.x;
 		g_fifth.GetComponent<Image> ().color = Color.yellow;
-		xx5 = g_fifth.transform.position.x;
+		fifthTileX = g_fifth.transform.position.x;
 		g_sixth.GetComponent<Image> ().color = Color.yellow;
-		xx6 = g_sixth.transform.position.x;
+		sixthTileX = g_sixth.transform.position.x;
 		// "-" means no tile is selected, which Button_click requires before the first tap.
-		a = "-";
+		selectionMode = "-";
 	}
 
 	/// <summary>
@@ -1244,14 +1244,14 @@ public class LetterSwapPuzzle : MonoBehaviour {
 
 	/// <summary>
 	/// Handles one tap on a tile, identified by id 1 to 6. The first tap selects a tile. The second
-	/// tap swaps it with the tapped tile and then runs the current level's check. The string a
-	/// holds which of those two steps comes next.
+	/// tap swaps it with the tapped tile and then runs the current level's check. The string
+	/// selectionMode holds which of those two steps comes next.
 	/// </summary>
 	public void Button_click(int id)
 	{	
 		// "-" means no tile is selected. Start sets this value, and the swap branch sets it again
 		// after every second tap. Any other value means one tile is waiting to be swapped.
-		if (a == "-") {
+		if (selectionMode == "-") {
 			Debug.Log ("id is :" + id);
 			Vector3 position = new Vector3 (1, 1, 1);
 			if (id == 1) {
@@ -1282,11 +1282,11 @@ public class LetterSwapPuzzle : MonoBehaviour {
 			// After this, exactly one *_is_pressed flag is true. It stays true until the next call
 			// clears it. The else-if chains in the swap branch depend on this, because they act on
 			// the first true flag they find.
-			a = "a";
+			selectionMode = "a";
 		} else {
 			// The selection is closed before any tile is examined. The next tap therefore always
 			// starts a new selection, even if this tap moves nothing.
-			a = "-";
+			selectionMode = "-";
 			Vector3 position = new Vector3 (1, 1, 1);
 			if (id == 1) {
 				position = g_first.transform.position;
@@ -1296,229 +1296,229 @@ public class LetterSwapPuzzle : MonoBehaviour {
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					// The selected tile's position goes into pos1 first. Transform.position
+					// The selected tile's position goes into swapPosition first. Transform.position
 					// returns a copy, so setting one tile's position before reading the other's
 					// would lose the value to exchange. The tapped tile takes the selected tile's
 					// old place and the other way round.
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_first.transform.position;
-					g_first.transform.position = pos1;
+					g_first.transform.position = swapPosition;
 					// Only the selected tile changes colour. The tapped tile never changed colour
 					// on this tap, so it is still yellow.
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_first.transform.position;
-					g_first.transform.position = pos1;
+					g_first.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_first.transform.position;
-					g_first.transform.position = pos1;
+					g_first.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_first.transform.position;
-					g_first.transform.position = pos1;
+					g_first.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_first.transform.position;
-					g_first.transform.position = pos1;
+					g_first.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
 			} else if (id == 2) {
 				if (first_is_pressed) {
-					pos1 = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					g_first.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_second.transform.position;
-					g_second.transform.position = pos1;
+					g_second.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
 			} else if (id == 3) {
 				if (first_is_pressed) {
-					pos1 = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					g_first.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_third.transform.position;
-					g_third.transform.position = pos1;
+					g_third.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
 			} else if (id == 4) {
 				if (first_is_pressed) {
-					pos1 = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					g_first.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_forth.transform.position;
-					g_forth.transform.position = pos1;
+					g_forth.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
 			} else if (id == 5) {
 				if (first_is_pressed) {
-					pos1 = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					g_first.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_fifth.transform.position;
-					g_fifth.transform.position = pos1;
+					g_fifth.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
 			} else if (id == 6) {
 				if (first_is_pressed) {
-					pos1 = g_first.transform.position;
+					swapPosition = g_first.transform.position;
 					g_first.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_first.GetComponent<Image> ().color = Color.yellow;
 					first_is_pressed = false;
 				} else if (second_is_pressed) {
-					pos1 = g_second.transform.position;
+					swapPosition = g_second.transform.position;
 					g_second.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_second.GetComponent<Image> ().color = Color.yellow;
 					second_is_pressed = false;
 				} else if (third_is_pressed) {
-					pos1 = g_third.transform.position;
+					swapPosition = g_third.transform.position;
 					g_third.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_third.GetComponent<Image> ().color = Color.yellow;
 					third_is_pressed = false;
 				} else if (forth_is_pressed) {
-					pos1 = g_forth.transform.position;
+					swapPosition = g_forth.transform.position;
 					g_forth.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_forth.GetComponent<Image> ().color = Color.yellow;
 					forth_is_pressed = false;
 				} else if (fifth_is_pressed) {
-					pos1 = g_fifth.transform.position;
+					swapPosition = g_fifth.transform.position;
 					g_fifth.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_fifth.GetComponent<Image> ().color = Color.yellow;
 					fifth_is_pressed = false;
 				} else if (sixth_is_pressed) {
-					pos1 = g_sixth.transform.position;
+					swapPosition = g_sixth.transform.position;
 					g_sixth.transform.position = g_sixth.transform.position;
-					g_sixth.transform.position = pos1;
+					g_sixth.transform.position = swapPosition;
 					g_sixth.GetComponent<Image> ().color = Color.yellow;
 					sixth_is_pressed = false;
 				}
@@ -1614,19 +1614,19 @@ public class LetterSwapPuzzle : MonoBehaviour {
 		// restored. This assumes all six tiles share one row. It works because swaps exchange
 		// whole positions, so each tile keeps the row's y and z.
 		position= g_fifth.transform.position;
-		// xx1 to xx6 were captured in Start before any swap, so the first tile returns to the
-		// first tile's starting x, and so on.
-		position.x = xx1;
+		// firstTileX to sixthTileX were captured in Start before any swap, so the first tile returns
+		// to the first tile's starting x, and so on.
+		position.x = firstTileX;
 		g_first.transform.position = position;
-		position.x = xx2;
+		position.x = secondTileX;
 		g_second.transform.position = position;
-		position.x = xx3;
+		position.x = thirdTileX;
 		g_third.transform.position = position;
-		position.x = xx4;
+		position.x = fourthTileX;
 		g_forth.transform.position = position;
-		position.x = xx5;
+		position.x = fifthTileX;
 		g_fifth.transform.position = position;
-		position.x = xx6;
+		position.x = sixthTileX;
 		g_sixth.transform.position = position;
 		g_first.GetComponent<Image> ().color = Color.yellow ;
 		g_second.GetComponent<Image> ().color = Color.yellow ;

@@ -623,19 +623,19 @@ public partial class new_word : MonoBehaviour
         
         // Only x is restored per tile, from the stored home x values. The stage checks compare x
         // alone, so these values set the starting order of the next puzzle.
-        target.x = firstButtonX;
+        target.x = firstTileX;
         g_first.transform.position=target;
 
-        target.x =savedX2;
+        target.x =secondTileX;
         g_second.transform.position=target;
 
-        target.x = savedX3;
+        target.x = thirdTileX;
         g_third.transform.position=target;
 
-        target.x = forthButtonX;
+        target.x = fourthTileX;
         g_forth.transform.position=target;
 
-        target.x = fifthButtonX;
+        target.x = fifthTileX;
         g_fifth.transform.position=target;
 
         g_first.GetComponent<Image>().color = Color.yellow;

@@ -33,7 +33,7 @@ public partial class new_word : MonoBehaviour
 	int id;
 	public int level;
 	string selectionMode;
-	float firstButtonX,savedX2,savedX3,forthButtonX,fifthButtonX,sixthButtonX;
+	float firstTileX,secondTileX,thirdTileX,fourthTileX,fifthTileX,sixthTileX;
 	bool first_is_pressed,second_is_pressed,third_is_pressed,forth_is_pressed,fifth_is_pressed;
 	public int hints;
 	Vector3 swapPosition;
@@ -68,15 +68,15 @@ public partial class new_word : MonoBehaviour
 		g_first.GetComponent<Image>().color = Color.yellow;
 		// Only the x coordinate is stored, as a world-space position; the sixth to eighth buttons
 		// are neither coloured nor recorded here.
-		firstButtonX = g_first.transform.position.x;
+		firstTileX = g_first.transform.position.x;
 		g_second.GetComponent<Image>().color = Color.yellow;
-		savedX2 = g_second.transform.position.x;
+		secondTileX = g_second.transform.position.x;
 		g_third.GetComponent<Image>().color = Color.yellow;
-		savedX3 = g_third.transform.position.x;
+		thirdTileX = g_third.transform.position.x;
 		g_forth.GetComponent<Image>().color = Color.yellow;
-		forthButtonX = g_forth.transform.position.x;
+		fourthTileX = g_forth.transform.position.x;
 		g_fifth.GetComponent<Image>().color = Color.yellow;
-		fifthButtonX = g_fifth.transform.position.x;
+		fifthTileX = g_fifth.transform.position.x;
 		selectionMode = "-";
 	}
 	/// <summary>
