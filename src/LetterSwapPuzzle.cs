@@ -208,25 +208,25 @@ public class LetterSwapPuzzle : MonoBehaviour {
 	/// </summary>
 	public void hints_function()
 	{
-		int y = PlayerPrefs.GetInt ("hints_left");
+		int hints_left = PlayerPrefs.GetInt ("hints_left");
 		if (level == 0) {
-			int x = PlayerPrefs.GetInt ("used_hints_on0");
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on0");
 			// The counter and the budget are written together, so the count never advances without
 			// a hint being spent.
-			if (x == 0 && y != 0) {
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "W";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on0", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on0", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on0", 3);
 			}
 			// The display count is read back from PlayerPrefs rather than worked out locally, so
@@ -238,715 +238,715 @@ public class LetterSwapPuzzle : MonoBehaviour {
 			// Pressing a hint on level N resets level N-1's counter. This happens only here, only
 			// for the level just before, and only when the hint button is pressed.
 			PlayerPrefs.SetInt ("used_hints_on0", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on1");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on1");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on1", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on1", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "M";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on1", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 2) {
 			PlayerPrefs.SetInt ("used_hints_on1", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on2");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on2");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "M";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on2", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on2", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on2", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 3) {
 			PlayerPrefs.SetInt ("used_hints_on2", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on3");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on3");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "P";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on3", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "E";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on3", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on3", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 4) {
 			PlayerPrefs.SetInt ("used_hints_on3", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on4", 0);
-			Debug.Log ("use is: " + x);
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on4", 0);
+			Debug.Log ("use is: " + used_hints);
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on4", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on4", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on4", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 5) {
 			PlayerPrefs.SetInt ("used_hints_on4", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on5");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on5");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on5", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "C";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on5", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "H";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on5", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 6) {
 			PlayerPrefs.SetInt ("used_hints_on5", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on6");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on6");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on6", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on6", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "L";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on6", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 7) {
 			PlayerPrefs.SetInt ("used_hints_on6", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on7");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on7");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on7", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on7", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "C";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on7", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 8) {
 			PlayerPrefs.SetInt ("used_hints_on7", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on8");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on8");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "H";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on8", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on8", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "C";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on8", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 9) {
 			PlayerPrefs.SetInt ("used_hints_on8", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on9");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on9");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "D";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on9", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on9", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on9", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 10) {
 			PlayerPrefs.SetInt ("used_hints_on9", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on10");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on10");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "P";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on10", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on10", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on10", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 11) {
 			PlayerPrefs.SetInt ("used_hints_on10", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on11");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on11");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on11", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on11", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on11", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 12) {
 			PlayerPrefs.SetInt ("used_hints_on11", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on12");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on12");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "M";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on12", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on12", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on12", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 13) {
 			PlayerPrefs.SetInt ("used_hints_on12", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on13");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on13");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "F";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on13", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on13", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on13", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 14) {
 			PlayerPrefs.SetInt ("used_hints_on13", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on14");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on14");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on14", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on14", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on14", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 15) {
 			PlayerPrefs.SetInt ("used_hints_on14", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on15");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on15");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "G";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on15", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on15", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on15", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 16) {
 			PlayerPrefs.SetInt ("used_hints_on15", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on16");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on16");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "P";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on16", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on16", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on16", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 17) {
 			PlayerPrefs.SetInt ("used_hints_on16", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on17");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on17");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on17", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on17", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on17", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 18) {
 			PlayerPrefs.SetInt ("used_hints_on17", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on18");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on18");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "F";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on18", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on18", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on18", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 19) {
 			PlayerPrefs.SetInt ("used_hints_on18", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on19");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on19");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on19", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on19", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on19", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 20) {
 			PlayerPrefs.SetInt ("used_hints_on19", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on20");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on20");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "W";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on20", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on20", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on20", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 21) {
 			PlayerPrefs.SetInt ("used_hints_on20", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on21");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on21");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "M";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on21", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "O";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on21", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on21", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 22) {
 			PlayerPrefs.SetInt ("used_hints_on21", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on22");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on22");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "C";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on22", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "L";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on22", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "E";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on22", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 23) {
 			PlayerPrefs.SetInt ("used_hints_on22", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on23");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on23");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "L";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on23", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on23", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "Z";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on23", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 24) {
 			PlayerPrefs.SetInt ("used_hints_on23", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on24");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on24");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on24", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "E";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on24", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on24", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 25) {
 			PlayerPrefs.SetInt ("used_hints_on24", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on25");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on25");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on25", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on25", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on25", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 26) {
 			PlayerPrefs.SetInt ("used_hints_on25", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on26");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on26");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on26", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on26", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on26", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 27) {
 			PlayerPrefs.SetInt ("used_hints_on26", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on27");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on27");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on27", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on27", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "T";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on27", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 28) {
 			PlayerPrefs.SetInt ("used_hints_on27", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on28");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on28");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on28", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "N";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on28", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on28", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 29) {
 			PlayerPrefs.SetInt ("used_hints_on28", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on29");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on29");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "C";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on29", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on29", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on29", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 30) {
 			PlayerPrefs.SetInt ("used_hints_on29", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on30");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on30");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on30", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "Q";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on30", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on30", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 31) {
 			PlayerPrefs.SetInt ("used_hints_on30", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on31");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on31");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "S";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on31", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "P";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on31", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "I";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on31", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 32) {
 			PlayerPrefs.SetInt ("used_hints_on31", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on32");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on32");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on32", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on32", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "G";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on32", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 33) {
 			PlayerPrefs.SetInt ("used_hints_on32", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on33");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on33");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "L";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on33", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "A";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on33", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "P";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on33", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
 			g_hint.GetComponentInChildren<Text> ().text = "hints: " + hints_int;
 		} else if (level == 34) {
 			PlayerPrefs.SetInt ("used_hints_on33", 0);
-			int x = PlayerPrefs.GetInt ("used_hints_on34");
-			if (x == 0 && y != 0) {
+			int used_hints = PlayerPrefs.GetInt ("used_hints_on34");
+			if (used_hints == 0 && hints_left != 0) {
 				hints1.SetActive (true);
 				hints1.GetComponent<Text> ().text = "B";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on34", 1);
-			} else if (x == 1 && y != 0) {
+			} else if (used_hints == 1 && hints_left != 0) {
 				hints2.SetActive (true);
 				hints2.GetComponent<Text> ().text = "U";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on34", 2);
-			} else if (x == 2 && y != 0) {
+			} else if (used_hints == 2 && hints_left != 0) {
 				hints3.SetActive (true);
 				hints3.GetComponent<Text> ().text = "R";
-				PlayerPrefs.SetInt ("hints_left", y - 1);
+				PlayerPrefs.SetInt ("hints_left", hints_left - 1);
 				PlayerPrefs.SetInt ("used_hints_on34", 3);
 			}
 			hints_int = PlayerPrefs.GetInt ("hints_left");
