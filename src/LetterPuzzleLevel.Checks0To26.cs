@@ -13,11 +13,10 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		PlayerPrefs.SetInt("hints_on", 0);
 		hints1.SetActive(false);
 		hints2.SetActive(false);
-		Vector3 vector3 = new Vector3 (1, 1, 1);
 		// The y and z of all four tiles come from g_forth's position, so the tiles end up in one
 		// row at g_forth's height. This read has to come before g_forth is moved below. Otherwise
 		// the row would be built from an already changed position.
-		vector3 = g_forth.transform.position;
+		Vector3 vector3 = g_forth.transform.position;
 		vector3.x = firstTileX;
 		g_first.transform.position = vector3;
 		vector3.x = secondTileX;

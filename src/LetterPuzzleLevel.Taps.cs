@@ -15,7 +15,6 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 		if (selectionMode == "-") {
 			// Logs each first press so the chosen tile can be traced in the console.
 			Debug.Log("id is :"+id);
-			Vector3 value = new Vector3(1f,1f,1f);
 			if(id == 1)
 			{
 				// Green marks the held tile until the second press.
@@ -24,19 +23,16 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 			}
 			else if(id == 2)
 			{
-				value = g_second.transform.position;
 				g_second.GetComponent<Image>().color = Color.green;
 				second_is_pressed = true;
 			}
 			else if(id == 3)
 			{
-				value = g_third.transform.position;
 				g_third.GetComponent<Image>().color = Color.green;
 				third_is_pressed = true;
 			}
 			else if(id == 4)
 			{
-				value = g_forth.transform.position;
 				g_forth.GetComponent<Image>().color = Color.green;
 				forth_is_pressed = true;
 			}
@@ -52,12 +48,10 @@ public partial class LetterPuzzleLevel : MonoBehaviour {
 			// Cleared before the swap so the press pair is finished even if no pressed flag
 			// matches. The next press then always starts a new selection.
 			selectionMode = "-";
-			Vector3 value = new Vector3(1f,1f,1f);
 
 
 			if(id == 1)
 			{
-				value = g_first.transform.position;
 				// Pressing the held tile a second time restores its idle colour and moves nothing.
 				if(first_is_pressed)
 				{

@@ -1253,29 +1253,22 @@ public class LetterSwapPuzzle : MonoBehaviour {
 		// after every second tap. Any other value means one tile is waiting to be swapped.
 		if (selectionMode == "-") {
 			Debug.Log ("id is :" + id);
-			Vector3 position = new Vector3 (1, 1, 1);
 			if (id == 1) {
-				position = g_fifth.transform.position;
 				g_first.GetComponent<Image> ().color = Color.green;
 				first_is_pressed = true;
 			} else if (id == 2) {
-				position = g_second.transform.position;
 				g_second.GetComponent<Image> ().color = Color.green;
 				second_is_pressed = true;
 			} else if (id == 3) {
-				position = g_third.transform.position;
 				g_third.GetComponent<Image> ().color = Color.green;
 				third_is_pressed = true;
 			} else if (id == 4) {
-				position = g_forth.transform.position;
 				g_forth.GetComponent<Image> ().color = Color.green;
 				forth_is_pressed = true;
 			} else if (id == 5) {
-				position = g_fifth.transform.position;
 				g_fifth.GetComponent<Image> ().color = Color.green;
 				fifth_is_pressed = true;
 			} else if (id == 6) {
-				position = g_sixth.transform.position;
 				g_sixth.GetComponent<Image> ().color = Color.green;
 				sixth_is_pressed = true;
 			}
@@ -1287,9 +1280,7 @@ public class LetterSwapPuzzle : MonoBehaviour {
 			// The selection is closed before any tile is examined. The next tap therefore always
 			// starts a new selection, even if this tap moves nothing.
 			selectionMode = "-";
-			Vector3 position = new Vector3 (1, 1, 1);
 			if (id == 1) {
-				position = g_first.transform.position;
 				// Tapping the selected tile a second time only turns it back to yellow. Nothing
 				// moves, and the level check below still runs.
 				if (first_is_pressed) {
@@ -1609,11 +1600,10 @@ public class LetterSwapPuzzle : MonoBehaviour {
 	/// </summary>
 	public void changelevel()
 	{
-		Vector3 position = new Vector3 (1, 1, 1);
 		// The y and z for every tile come from the fifth tile's current position, and only x is
 		// restored. This assumes all six tiles share one row. It works because swaps exchange
 		// whole positions, so each tile keeps the row's y and z.
-		position= g_fifth.transform.position;
+		Vector3 position= g_fifth.transform.position;
 		// firstTileX to sixthTileX were captured in Start before any swap, so the first tile returns
 		// to the first tile's starting x, and so on.
 		position.x = firstTileX;

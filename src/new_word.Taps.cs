@@ -11,41 +11,33 @@ public partial class new_word : MonoBehaviour
         if (selectionMode=="-")
         {
             Debug.Log("id is :" + id);
-            // This placeholder is overwritten for ids 1 to 5. Any other id leaves it as is, but
-            // the mode still switches to "a" below.
-            Vector3 target = new Vector3(1, 1, 1);
 
             if (id==1)
             {
-                 target = g_fifth.transform.position;
                 g_first.GetComponent<Image>().color = Color.green;
                 first_is_pressed=true;
             }
 
             else if (id==2)
             {
-                target = g_second.transform.position;
                 g_second.GetComponent<Image>().color = Color.green;
                 second_is_pressed=true;
             }
 
             else if (id==3)
             {
-                target = g_third.transform.position;
                 g_third.GetComponent<Image>().color = Color.green;
                 third_is_pressed=true;
             }
 
             else if (id==4)
             {
-                target = g_forth.transform.position;
                 g_forth.GetComponent<Image>().color = Color.green;
                 forth_is_pressed=true;
             }
 
             else if (id==5)
             {
-                target = g_fifth.transform.position;
                 g_fifth.GetComponent<Image>().color = Color.green;
                 fifth_is_pressed=true;
             }
@@ -63,12 +55,10 @@ public partial class new_word : MonoBehaviour
             // even if no tile was marked.
             selectionMode="-";
 
-            Vector3 target1 = new Vector3(1, 1, 1);
             // Each branch checks the pressed flags in order 1 to 5 and acts on the first one it
             // finds set. Only the first tap sets a flag, so at most one flag is set here.
             if (id==1)
             {
-                target1 = g_first.transform.position;
                 // Tapping the held tile again only releases it. No positions change.
                 if (first_is_pressed==true)
                 {
@@ -615,11 +605,10 @@ public partial class new_word : MonoBehaviour
     /// </summary>
     public void changelevel()
     {
-        Vector3 target = new Vector3(1, 1, 1);
 
         // The y and z of tile 5 are copied to every tile. This realigns the row even after swaps
         // have moved tiles between slots that differ in y or z.
-        target=g_fifth.transform.position;
+        Vector3 target=g_fifth.transform.position;
         
         // Only x is restored per tile, from the stored home x values. The stage checks compare x
         // alone, so these values set the starting order of the next puzzle.
