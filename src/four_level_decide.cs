@@ -29,8 +29,8 @@ public class four_level_decide : MonoBehaviour {
 	public void ChooseLevel0()
 	{
 		// GetInt returns 0 when "next" was never saved, so a fresh install starts on page 0.
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",0);
 		Application.LoadLevel("4-words");
 	}
@@ -41,190 +41,190 @@ public class four_level_decide : MonoBehaviour {
 	/// </summary>
 	public void ChooseLevel1()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",1);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",21);
 		Application.LoadLevel("4-words");
 	}
 	
 	public void ChooseLevel2()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",2);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",22);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel3()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",3);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",23);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel4()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",4);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",24);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel5()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",5);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",25);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel6()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",6);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",26);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel7()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",7);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",27);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel8()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",8);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",28);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel9()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",9);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",29);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel10()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",10);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",30);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel11()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",11);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",31);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel12()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",12);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",32);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel13()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",13);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",33);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel14()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",14);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",34);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel15()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",15);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",35);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel16()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",16);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",36);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel17()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",17);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",37);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel18()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",18);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",38);
 		Application.LoadLevel("4-words");
 	}
 
 	public void ChooseLevel19()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",19);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",39);
 		Application.LoadLevel("4-words");
 	}
@@ -234,10 +234,10 @@ public class four_level_decide : MonoBehaviour {
 	/// </summary>
 	public void ChooseLevel20()
 	{
-		int level = PlayerPrefs.GetInt("next");
-		if(level==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 			PlayerPrefs.SetInt("level_four",20);
-		else if(level==1)
+		else if(page==1)
 			PlayerPrefs.SetInt("level_four",40);
 		Application.LoadLevel("4-words");
 	}
@@ -247,11 +247,11 @@ public class four_level_decide : MonoBehaviour {
 	/// </summary>
 	public void next_b()
 	{
-		int check = PlayerPrefs.GetInt("next");
-		if(check<1)
+		int page = PlayerPrefs.GetInt("next");
+		if(page<1)
 		{
-			check++;
-			PlayerPrefs.SetInt("next", check);
+			page++;
+			PlayerPrefs.SetInt("next", page);
 		}
 	}
 	
@@ -260,11 +260,11 @@ public class four_level_decide : MonoBehaviour {
 	/// </summary>
 	public void prev_b()
 	{
-		int check = PlayerPrefs.GetInt("next");
-		if(check>0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page>0)
 		{
-			check--;
-			PlayerPrefs.SetInt("next", check);
+			page--;
+			PlayerPrefs.SetInt("next", page);
 		}
 	}
 
@@ -273,8 +273,8 @@ public class four_level_decide : MonoBehaviour {
 	/// </summary>
 	public void increased()
 	{
-		int check = PlayerPrefs.GetInt("next");
-		if(check==0)
+		int page = PlayerPrefs.GetInt("next");
+		if(page==0)
 		{
 			// Concatenating with "" turns the int into the string "1".
 			first.GetComponentInChildren<Text>().text = "" + 1;
